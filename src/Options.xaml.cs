@@ -1,6 +1,6 @@
 namespace JirenXUI
 {
-   		public class Options : System.Windows.Window, System.Windows.Markup.IComponentConnector
+    public class Options : System.Windows.Window, System.Windows.Markup.IComponentConnector
     {
         
         internal JirenXUI.Options JirenXOptions;
@@ -19,11 +19,12 @@ namespace JirenXUI
         
         private bool _contentLoaded;
         
-                public Options()
+        public Options()
         {
             this.InitializeComponent();
         }
-                private void killRobloxCheck_Checked(object sender, System.Windows.RoutedEventArgs e)
+
+        private void killRobloxCheck_Checked(object sender, System.Windows.RoutedEventArgs e)
         {
             if ((this.killRobloxCheck.IsChecked == true))
             {
@@ -38,7 +39,8 @@ namespace JirenXUI
                         // catching here moves on so one failure doesn't stop the rest of the list.
                         roblox.Kill();
                     }
-                    catch (System.Exception)                     {
+                    catch (System.Exception)
+                    {
                         continue;
                     }
                 }
@@ -48,14 +50,16 @@ namespace JirenXUI
             }
             
         }
-                private void Button_Click(object sender, System.Windows.RoutedEventArgs e)
+
+        private void Button_Click(object sender, System.Windows.RoutedEventArgs e)
         {
             this.Close();
             // universalTimer is static and shared, so closing this dialog stops it for the main
             // window too.
             Core.MainWindow.universalTimer.Stop();
         }
-                private void Drag_Click(object sender, System.Windows.Input.MouseButtonEventArgs e)
+
+        private void Drag_Click(object sender, System.Windows.Input.MouseButtonEventArgs e)
         {
             // DragMove throws unless the left button is down. DragLocked is static, so it locks
             // dragging for every instance.
@@ -66,7 +70,8 @@ namespace JirenXUI
             }
             
         }
-                private void topMost_CheckedChanged(object sender, System.Windows.RoutedEventArgs e)
+
+        private void topMost_CheckedChanged(object sender, System.Windows.RoutedEventArgs e)
         {
             if ((this.topMostCheck.IsChecked == true))
             {
@@ -83,14 +88,15 @@ namespace JirenXUI
             Core.Settings.Default.RobloxTopMost = this.topMostCheck.IsChecked.GetValueOrDefault();
             Core.Settings.Default.Save();
         }
-                private void topMost_Loaded(object sender, System.Windows.RoutedEventArgs e)
+
+        private void topMost_Loaded(object sender, System.Windows.RoutedEventArgs e)
         {
             // When the saved value is true, this raises Checked, so topMost_CheckedChanged runs
             // and saves the setting again on every load.
             this.topMostCheck.IsChecked = Core.Settings.Default.RobloxTopMost;
         }
         
-                public void InitializeComponent()
+        public void InitializeComponent()
         {
             if (_contentLoaded)
             {
@@ -101,7 +107,7 @@ namespace JirenXUI
             System.Windows.Application.LoadComponent(this, resourceLocater);
         }
         
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         void System.Windows.Markup.IComponentConnector.Connect(int connectionId, object target)
         {
             switch (connectionId)

@@ -1,12 +1,12 @@
 namespace Core
 {
-    public class ResourceNames  
+    public class ResourceNames
     {
-            public static byte[] ResourceData;
-            public static byte[] KeyBytes;
-            public static byte[] IvBytes;
-            public static byte[] SaltBytes;
-            public static byte[] TagBytes;
+        public static byte[] ResourceData;
+        public static byte[] KeyBytes;
+        public static byte[] IvBytes;
+        public static byte[] SaltBytes;
+        public static byte[] TagBytes;
 
         public static string GetResourceName(string name)
         {

@@ -1,8 +1,8 @@
 namespace Core
 {
-   		 public enum ToggleState  
-     	{  
-     	    Off = 0,
-			On = 1
-		}
+    public enum ToggleState
+    {
+        Off = 0,
+        On = 1
+    }
 }
