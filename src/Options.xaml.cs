@@ -32,12 +32,11 @@ namespace JirenXUI
                 Module.c(42594, 10652, 185));
                 for (int i = 0; (i < robloxList.Length); i = (i + 1))
                 {
-                    System.Diagnostics.Process roblox = robloxList[i];
                     try
                     {
                         // Kill throws if the process has already exited or cannot be ended;
                         // catching here moves on so one failure doesn't stop the rest of the list.
-                        roblox.Kill();
+                        robloxList[i].Kill();
                     }
                     catch (System.Exception)
                     {
